@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace _cyteria__
                 {
                     ToolStripButton[] buttons = navigator.Items.OfType<ToolStripButton>().ToArray();
                     Assert.Equal(6, buttons.Length);
-                    Assert.All(buttons, button => Assert.NotNull(button.Image));
+                    Assert.All(buttons, button => Assert.Contains(Enumerable.Range(0, 256), i => ((Bitmap)button.Image).GetPixel(i % 16, i / 16).A > 0));
                     Assert.Equal("0", navigator.PositionItem.Text);
                     Assert.Equal("of 0", navigator.CountItem.Text);
                 }
